@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using eGO.Common;
+using eGO.Common.Validation.ValidationTypeClasses;
+
+namespace eGO.ValidationTypes.FormVersion.v157 
+{
+    /// <remarks/>
+    public class Sekcia_Sekcia_Sekcia_Sekcia_Sekcia_PriezviskoFO : ValidationSectionBase
+    {
+
+        /// <summary>
+        /// The property name is the element name. The value stays null until it is set.
+        /// </summary>
+        string _Priezvisko;
+        /// <remarks/>
+        public string Priezvisko
+        {
+            get
+            {
+                return _Priezvisko;
+            }
+            set
+            {
+                _Priezvisko = value;
+            }
+        }
+    }
+}
