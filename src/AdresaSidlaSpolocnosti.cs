@@ -15,7 +15,7 @@ namespace eGO.ValidationTypes.FormVersion.v157
         /// Each code field, such as StatAS, OkresAS, KrajAS and ObecAS, has ItemName and
         /// NonCodeList strings set independently, so they can disagree. The AS suffix is part of
         /// every element name, and renaming breaks stored XML. SekciaCisloAS is a repeated element
-        /// that stays null when none are present.
+        /// that reads back as an empty list when none are present.
         /// </summary>
         string _UlicaAS;
         /// <remarks/>

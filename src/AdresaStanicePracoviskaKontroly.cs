@@ -14,8 +14,8 @@ namespace eGO.ValidationTypes.FormVersion.v157
         /// <summary>
         /// Each code field, such as StatPK, OkresPK, KrajPK and ObecPK, has ItemName and
         /// NonCodeList strings set independently, so they can disagree. The PK suffix is part of
-        /// every element name. SekciaCisloPK is a repeated element that stays null when none are
-        /// present.
+        /// every element name. SekciaCisloPK is a repeated element that reads back empty
+        /// when none are present.
         /// </summary>
         string _UlicaPK;
         /// <remarks/>

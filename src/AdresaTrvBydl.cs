@@ -15,8 +15,8 @@ namespace eGO.ValidationTypes.FormVersion.v157
         /// Each code field, such as Stat, Okres, Kraj and Obec, has matching ItemName and
         /// NonCodeList strings. All of them are set independently, so a code can disagree with its
         /// display name or with a free-text value. Property names are the element names, and any
-        /// rename breaks stored XML. SekciaCisloFO is a repeated element that stays null when none
-        /// are present.
+        /// rename breaks stored XML. SekciaCisloFO is a repeated element that reads back
+        /// empty when none are present.
         /// </summary>
         string _Ulica;
         /// <remarks/>

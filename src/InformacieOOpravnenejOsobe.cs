@@ -29,9 +29,9 @@ namespace eGO.ValidationTypes.FormVersion.v157
         }
 
         /// <summary>
-        /// Each list is written as repeated elements with no wrapper. A list stays null when its
-        /// elements are missing, so callers must check for null before use. Nothing here limits how
-        /// many items a list may hold.
+        /// Each list is written as repeated elements with no wrapper. A list is null until it is
+        /// set, and reads back empty when its elements are missing. Nothing here limits how many
+        /// items a list may hold.
         /// </summary>
         List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
         /// <remarks/>
@@ -50,7 +50,7 @@ namespace eGO.ValidationTypes.FormVersion.v157
 
         /// <summary>
         /// The class name differs from the containing class only by the missing "O". Both are
-        /// separate element names, and mixing them up leaves this list null after reading.
+        /// separate element names, and mixing them up leaves this list empty after reading.
         /// </summary>
         List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
         /// <remarks/>

@@ -21,7 +21,7 @@ namespace eGO.ValidationTypes.FormVersion.v157
 
         /// <summary>
         /// The code and typStaturaItemName are set separately. Each SO part is a repeated element
-        /// whose list stays null when absent, so callers must check for null.
+        /// whose list reads back empty when absent.
         /// </summary>
         string _typStatura;
         /// <remarks/>

@@ -31,8 +31,8 @@ namespace eGO.ValidationTypes.FormVersion.v157
 
         /// <summary>
         /// XmlElementAttribute writes each item as a repeated sekciaCZ element with no wrapper
-        /// element. When there are no items the element is left out, and the list stays null after
-        /// reading, so check it before use.
+        /// element. When there are no items the element is left out, and the list comes back empty
+        /// after reading, so check its count before use.
         /// </summary>
         List<sekciaCZ> _sekciaCZ;
         /// <remarks/>

@@ -12,8 +12,8 @@ namespace eGO.ValidationTypes.FormVersion.v157
     {
 
         /// <summary>
-        /// The name and title parts are repeated XML elements. Each list stays null when it is
-        /// absent, so callers must check for null before counting or indexing.
+        /// The name and title parts are repeated XML elements. Each list reads back empty when
+        /// it is absent, so callers must check the count before indexing.
         /// </summary>
         string _DN;
         /// <remarks/>
